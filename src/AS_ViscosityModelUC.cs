@@ -12,7 +12,7 @@ namespace CodeBase
       object owner = this;
       // ShowMessage takes the text and owner by ref, so they must be variables. The help topic is
       // tied to the Homogeneous Scale-up entry so help opens on the matching page.
-      Common_Mod.ShowMessage(ref message, MessageBoxButtons.OK, MessageBoxIcon.Information, ref owner, HelpSource.HelpEnum.Homogeneous_Scale_Up, MessageBoxDefaultButton.Button1, (string) null, 0);
+      Common_Mod.ShowMessage(ref message, MessageBoxButtons.OK, MessageBoxIcon.Information, ref owner, HelpSource.HelpEnum.Homogeneous_Scale_Up, MessageBoxDefaultButton.Button1, null, 0);
     }
 
     private enum formmodeEnum
